@@ -1,0 +1,3 @@
+namespace KatjeAdmin.Core.Models;
+
+public sealed record AiAnalysisHistory(DateTimeOffset CreatedAt, string ContextTitle, string PromptInstruction, string Result);

@@ -1,0 +1,3 @@
+namespace KatjeAdmin.Core.Models;
+
+public sealed record TransIpDnsRecord(string Name, int Expire, string Type, string Content);

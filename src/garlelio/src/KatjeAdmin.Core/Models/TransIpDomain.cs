@@ -1,0 +1,3 @@
+namespace KatjeAdmin.Core.Models;
+
+public sealed record TransIpDomain(string Name);
